@@ -38,6 +38,10 @@ namespace FireForm.Tests
                 .Select(p => p.GetCustomAttribute<PrintOrderAttribute>().PrintOrder).OrderBy(o => o).ToArray();
             Assert.Equal(Enumerable.Range(11, 10), PrintOrders<IPayerAttribute>());
             Assert.Equal(Enumerable.Range(0, 11), PrintOrders<IRecipientAttribute>());
+
+            // A company payee gives only a last name and leaves the first name blank.
+            Assert.All(form.GetProperty(nameof(I_1099_K.PAYEES_name_1_)).GetCustomAttributes<ValidationAttribute>(),
+                a => Assert.True(a.IsValid("")));
         }
 
         [Fact]
@@ -56,8 +60,8 @@ namespace FireForm.Tests
             Assert.False(ein.GetCustomAttribute<RequiredAttribute>().IsValid("   "));
 
             var name = form.GetProperty(nameof(I_1042_S.Withholding_agents_name1_)).GetCustomAttribute<MaxLengthAttribute>();
-            Assert.False(name.IsValid(new string('A', 40)));
-            Assert.True(name.IsValid(new string('A', 39)));
+            Assert.False(name.IsValid(new string('A', 41)));
+            Assert.True(name.IsValid(new string('A', 40)));
         }
 
         [Fact]

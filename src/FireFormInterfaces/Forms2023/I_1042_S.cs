@@ -412,8 +412,7 @@ namespace FireFormInterfaces.Forms2023
 
 
         /// <summary>
-        /// Tied to Payer.Name through nameof. MaxLength is 39, so a 40-character name fails
-        /// validation here.
+        /// Tied to Payer.Name through nameof. MaxLength is 40, as the example text says.
         /// </summary>
         [IPayer(nameof(Payer.Name))]
         [ImportExportColumnName("12d Withholding agent's name 1")]
@@ -422,7 +421,7 @@ namespace FireFormInterfaces.Forms2023
         [SbaPrintColumnName("P-Name 1 - Box 12d Agent Name")]
         [ImportExportExampleData("Withholding agent’s name must contain between 1 and 40 characters.   Required. Enter the Withholding Agent’s Name as established when filing for the EIN which appears in positions 4-12 of the “W” record.")]
         [Required]
-        [MaxLength(39)]
+        [MaxLength(40)]
         string Withholding_agents_name1_ { get; set; }
 
 
@@ -1068,7 +1067,7 @@ namespace FireFormInterfaces.Forms2023
 
 
         /// <summary>
-        /// Required with MaxLength 39, so a 40-character street line fails validation. The
+        /// Required with MaxLength 40, as the example text says. The
         /// intermediary's city, state, country and ZIP are optional.
         /// </summary>
         [ImportExportColumnName("15h Address (number and street)")]
@@ -1077,7 +1076,7 @@ namespace FireFormInterfaces.Forms2023
         [SbaPrintColumnName("Box 15h St Addr")]
         [ImportExportExampleData("Address must contain between 1 and 40 characters.")]
         [Required]
-        [MaxLength(39)]
+        [MaxLength(40)]
         string Intermediary_address1_ { get; set; }
 
 

@@ -97,7 +97,7 @@ namespace FireFormInterfaces.Forms2023
         /// <summary>
         /// Recipient first name
         /// </summary>
-        [IRecipient("FirstName"), DisplayOrder(11), PrintOrder(1), ImportExportColumnName(@"Payee's first name"), ImportExportExampleData(@"Payee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data."), SbaPrintColumnName("R-First name"), Required, MaxLength(40)]
+        [IRecipient("FirstName"), DisplayOrder(11), PrintOrder(1), ImportExportColumnName(@"Payee's first name"), ImportExportExampleData(@"Payee's First Name must be between 1 to 40 characters and may only contain letters A-Z, numbers 0-9, hyphens, apostrophes, period, comma, and ampersand. If an invalid character is entered, there will be an error shown after you import your data."), SbaPrintColumnName("R-First name"), MaxLength(40)]
         string PAYEES_name_1_ { get; set; }
         /// <summary>
         /// Recipient last name
