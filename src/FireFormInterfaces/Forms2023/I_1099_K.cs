@@ -13,7 +13,7 @@ using System.ComponentModel.DataAnnotations;
 
 namespace FireFormInterfaces.Forms2023
 {
-    [DataInterface, FormYear((short)2023), FormType("1099-K"), ImportExportTitle("1099-K"), DisplayOrder(35)]
+    [DataInterface, FormYear(2023), FormType("1099-K"), ImportExportTitle("1099-K"), DisplayOrder(35)]
     public interface I_1099_K : IId
     {
         /// <summary>
